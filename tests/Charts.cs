@@ -1,3 +1,6 @@
+// Windows Forms under Mono runs one form at a time here: the tests take turns.
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 namespace AxSimpleChart4.Tests
 {
     using System;
