@@ -33,19 +33,7 @@ namespace AxSimpleChart4.Tests
         public void AttachesWhenShownAndDrawsInItsArea()
         {
             var chart = new AxAxisChart();
-            using (Charts.Show(chart))
-            {
-                var control = Assert.IsAssignableFrom<Control>(chart.GetOcx());
-                Assert.IsAssignableFrom<IAxisChart>(control);
-                Assert.Equal(chart.ClientRectangle, control.Bounds);
-                AddData(chart);
-                Application.DoEvents();
-                using (Bitmap screen = Charts.Screen(chart))
-                {
-                    Assert.NotEqual(Rectangle.Empty, Charts.Find(screen, Red));
-                    Assert.NotEqual(Rectangle.Empty, Charts.Find(screen, Blue));
-                }
-            }
+            Charts.AssertAttachesAndDraws<IAxisChart>(chart, () => AddData(chart), Red, Blue);
         }
 
         [Fact]
@@ -221,14 +209,7 @@ namespace AxSimpleChart4.Tests
                 Assert.Equal(6, Charts.Bars(map).Length);
                 Assert.Contains("title=\"2026, West: 110\"", map);
 
-                Application.DoEvents();
-                chart.ChartRectBackColor = Color.Cyan;
-                chart.CtlRefresh();
-                Application.DoEvents();
-                using (Bitmap screen = Charts.Screen(chart))
-                {
-                    Assert.True(Charts.Count(screen, Color.Cyan) > 1000);
-                }
+                Charts.AssertRefreshRedraws(chart, colour => chart.ChartRectBackColor = colour, chart.CtlRefresh);
             }
         }
 

@@ -26,6 +26,45 @@ namespace AxSimpleChart4.Tests
             return form;
         }
 
+        /// <summary>
+        /// Checks that the chart's control is created and attached when the chart is shown, and fills
+        /// it; and that the data that addData adds is drawn on the screen in these colours.
+        /// </summary>
+        public static void AssertAttachesAndDraws<TInterface>(AxSimpleChart4.AxHost chart, Action addData, params Color[] colours)
+        {
+            using (Show(chart))
+            {
+                var control = Assert.IsAssignableFrom<Control>(chart.GetOcx());
+                Assert.IsAssignableFrom<TInterface>(control);
+                Assert.Equal(chart.ClientRectangle, control.Bounds);
+                addData();
+                Application.DoEvents();
+                using (Bitmap screen = Screen(chart))
+                {
+                    foreach (Color colour in colours)
+                    {
+                        Assert.NotEqual(Rectangle.Empty, Find(screen, colour));
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        /// Checks that once a colour is changed, which alone does not redraw, ctlRefresh redraws the
+        /// chart on the screen.
+        /// </summary>
+        public static void AssertRefreshRedraws(Control chart, Action<Color> setColour, Action ctlRefresh)
+        {
+            Application.DoEvents();
+            setColour(Color.Cyan);
+            ctlRefresh();
+            Application.DoEvents();
+            using (Bitmap screen = Screen(chart))
+            {
+                Assert.True(Count(screen, Color.Cyan) > 1000);
+            }
+        }
+
         public static Bitmap Screen(Control chart)
         {
             var shot = new Bitmap(chart.Width, chart.Height);

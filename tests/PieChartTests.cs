@@ -32,19 +32,7 @@ namespace AxSimpleChart4.Tests
         public void AttachesWhenShownAndDrawsInItsArea()
         {
             var chart = new AxPieChart();
-            using (Charts.Show(chart))
-            {
-                var control = Assert.IsAssignableFrom<Control>(chart.GetOcx());
-                Assert.IsAssignableFrom<IPieChart>(control);
-                Assert.Equal(chart.ClientRectangle, control.Bounds);
-                AddData(chart);
-                Application.DoEvents();
-                using (Bitmap screen = Charts.Screen(chart))
-                {
-                    Assert.NotEqual(Rectangle.Empty, Charts.Find(screen, Red));
-                    Assert.NotEqual(Rectangle.Empty, Charts.Find(screen, Blue));
-                }
-            }
+            Charts.AssertAttachesAndDraws<IPieChart>(chart, () => AddData(chart), Red, Blue);
         }
 
         [Fact]
@@ -127,14 +115,7 @@ namespace AxSimpleChart4.Tests
                 Assert.Equal(3, Regex.Matches(map, "<area shape=\"poly\"").Count);
                 Assert.Contains("title=\"South: 30\"", map);
 
-                Application.DoEvents();
-                chart.BackColor = Color.Cyan;
-                chart.CtlRefresh();
-                Application.DoEvents();
-                using (Bitmap screen = Charts.Screen(chart))
-                {
-                    Assert.True(Charts.Count(screen, Color.Cyan) > 1000);
-                }
+                Charts.AssertRefreshRedraws(chart, colour => chart.BackColor = colour, chart.CtlRefresh);
             }
         }
 
