@@ -210,6 +210,7 @@ namespace SimpleChart4
             }
             bool consecutive = this.BarStackingMode == BarStackingMode.Consecutive;
             double width = slot * 3 / 4 / (consecutive ? this.DataSeries.Count : 1);
+            int baseline = y(0);
             using (var outline = new Pen(Ole.ToColor(this.BarOutlineColor)))
             {
                 for (int s = 0; s < this.DataSeries.Count; s++)
@@ -219,7 +220,7 @@ namespace SimpleChart4
                     {
                         int x = chart.Left + (int)((items.IndexOf(value.Name) * slot) + (slot / 8) + (consecutive ? s * width : 0));
                         int end = y(value.Value);
-                        var bar = new Rectangle(x, Math.Min(end, y(0)), Math.Max(1, (int)width), Math.Abs(end - y(0)));
+                        var bar = new Rectangle(x, Math.Min(end, baseline), Math.Max(1, (int)width), Math.Abs(end - baseline));
                         Fill(graphics, series.Color, bar);
                         graphics.DrawRectangle(outline, bar);
                         string text = this.FormatValue(value.Value);
@@ -233,11 +234,12 @@ namespace SimpleChart4
             }
             foreach (ConstantLine line in this.ConstantLines)
             {
+                int at = y(line.Value);
                 using (var pen = new Pen(Ole.ToColor(line.Color)))
                 {
-                    graphics.DrawLine(pen, chart.Left, y(line.Value), chart.Right, y(line.Value));
+                    graphics.DrawLine(pen, chart.Left, at, chart.Right, at);
                 }
-                DrawText(graphics, line.Label, this.ConstantLineFont, line.Color, new Point(chart.Right - Gap, y(line.Value)), 1, 1, this.ShowConstantLineLabelBorder);
+                DrawText(graphics, line.Label, this.ConstantLineFont, line.Color, new Point(chart.Right - Gap, at), 1, 1, this.ShowConstantLineLabelBorder);
             }
         }
     }
