@@ -97,11 +97,11 @@ namespace AxSimpleChart4
         }
 
         /// <summary>
-        /// Converts an object implementing stdole.IPictureDisp to an Image.
+        /// Converts an object implementing stdole.IPictureDisp to a new Image.
         /// </summary>
         protected static Image GetPictureFromIPicture(object picture)
         {
-            return Ole.ToImage((stdole.IPictureDisp)picture);
+            return picture == null ? null : new Bitmap(Ole.ToImage((stdole.IPictureDisp)picture));
         }
 
         /// <summary>

@@ -4,6 +4,7 @@
 namespace SimpleChart4
 {
     using System;
+    using System.Collections.Generic;
     using System.Drawing;
     using IFontDisp = stdole.IFontDisp;
     using IPictureDisp = stdole.IPictureDisp;
@@ -30,13 +31,21 @@ namespace SimpleChart4
         };
 
         /// <summary>
+        /// The button colours, which share the indexes of Control, ControlDark and ControlLightLight.
+        /// </summary>
+        private static readonly Dictionary<KnownColor, int> ButtonColorIndexes = new Dictionary<KnownColor, int>
+        {
+            { KnownColor.ButtonFace, 15 }, { KnownColor.ButtonShadow, 16 }, { KnownColor.ButtonHighlight, 20 },
+        };
+
+        /// <summary>
         /// A named system colour becomes 0x80000000 with its system colour index; any other colour
         /// packs red in the low byte, then green, then blue, with no alpha.
         /// </summary>
         internal static uint FromColor(Color color)
         {
             int index = color.IsSystemColor ? Array.IndexOf(SystemColorOrder, color.ToKnownColor()) : -1;
-            if (index >= 0)
+            if (index >= 0 || ButtonColorIndexes.TryGetValue(color.ToKnownColor(), out index))
             {
                 return 0x80000000u | (uint)index;
             }
@@ -93,11 +102,11 @@ namespace SimpleChart4
         }
 
         /// <summary>
-        /// Makes an OLE picture object holding an Image; null gives null.
+        /// Makes an OLE picture object holding its own copy of an Image; null gives null.
         /// </summary>
         internal static IPictureDisp FromImage(Image image)
         {
-            return image == null ? null : new OlePicture(image);
+            return image == null ? null : new OlePicture(new Bitmap(image));
         }
 
         /// <summary>

@@ -49,10 +49,15 @@ namespace AxSimpleChart4.Tests
                 chart.BarStackingMode = BarStackingMode.Consecutive;
                 chart.BorderColor = Color.FromArgb(10, 20, 30);
                 chart.ChartRectBackColor = SystemColors.Window;
+                chart.ItemAxisColor = SystemColors.ButtonFace;
                 chart.BackColor = Color.FromArgb(1, 2, 3);
                 var font = new Font(FontFamily.GenericSansSerif, 12f, FontStyle.Bold);
                 chart.ItemFont = font;
-                chart.BackImage = new Bitmap(40, 30);
+                using (var image = new Bitmap(40, 30))
+                {
+                    chart.BackImage = image;
+                }
+                chart.ShowBackImage = true;
                 chart.UnitAxisMinValue = 10.0;
                 chart.UnitAxisMaxValue = 50.0;
                 chart.ValueFormat = "0.00";
@@ -65,12 +70,19 @@ namespace AxSimpleChart4.Tests
                 Assert.Equal(0x1E140Au, ocx.BorderColor);
                 Assert.Equal(SystemColors.Window, chart.ChartRectBackColor);
                 Assert.Equal(0x80000005u, ocx.ChartRectBackColor);
+                Assert.Equal(0x8000000Fu, ocx.ItemAxisColor);
                 Assert.Equal(0x030201u, ocx.BackColor);
                 Assert.Equal(Color.FromArgb(1, 2, 3), chart.BackColor);
                 Assert.Equal(font.Name, chart.ItemFont.Name);
                 Assert.Equal(12f, chart.ItemFont.SizeInPoints);
                 Assert.True(chart.ItemFont.Bold);
-                Assert.Equal(new Size(40, 30), chart.BackImage.Size);
+                using (Image image = chart.BackImage)
+                {
+                    Assert.Equal(new Size(40, 30), image.Size);
+                }
+
+                // The chart draws its own copy of the image, which outlives the images set and read.
+                chart.SaveToStream(SimpleChart4.ImageFormat.Png);
                 Assert.Equal(10.0, chart.UnitAxisMinValue);
                 Assert.Equal(50.0, chart.UnitAxisMaxValue);
                 Assert.Equal("0.00", chart.ValueFormat);
