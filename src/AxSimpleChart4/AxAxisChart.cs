@@ -137,7 +137,7 @@ namespace AxSimpleChart4
                 // Only the red, green and blue parts, or the system colour index, survive the
                 // conversion. Transparency cannot be expressed through this property, whatever the
                 // border comment says about BackColor.
-                this.ocx.BorderColor = (uint)GetOleColorFromColor(value);
+                this.ocx.BorderColor = GetOleColorFromColor(value);
             }
         }
         
@@ -170,9 +170,9 @@ namespace AxSimpleChart4
                 base.ForeColor = value;
                 if ((this.ocx != null))
                 {
-                    // The control takes the colour as an unsigned integer. The cast reinterprets
-                    // the OLE colour value returned by the conversion.
-                    this.ocx.ForeColor = (uint)GetOleColorFromColor(value);
+                    // The control takes the colour as an unsigned integer, the OLE colour that the
+                    // conversion returns.
+                    this.ocx.ForeColor = GetOleColorFromColor(value);
                 }
             }
         }
@@ -282,7 +282,7 @@ namespace AxSimpleChart4
                 {
                     throw new AxHost.InvalidActiveXStateException("UnitAxisGridLineColor", AxHost.ActiveXInvokeKind.PropertySet);
                 }
-                this.ocx.UnitAxisGridLineColor = (uint)GetOleColorFromColor(value);
+                this.ocx.UnitAxisGridLineColor = GetOleColorFromColor(value);
             }
         }
         
@@ -308,7 +308,7 @@ namespace AxSimpleChart4
                 {
                     throw new AxHost.InvalidActiveXStateException("UnitAxisTickColor", AxHost.ActiveXInvokeKind.PropertySet);
                 }
-                this.ocx.UnitAxisTickColor = (uint)GetOleColorFromColor(value);
+                this.ocx.UnitAxisTickColor = GetOleColorFromColor(value);
             }
         }
         
@@ -334,7 +334,7 @@ namespace AxSimpleChart4
                 {
                     throw new AxHost.InvalidActiveXStateException("ItemAxisTickColor", AxHost.ActiveXInvokeKind.PropertySet);
                 }
-                this.ocx.ItemAxisTickColor = (uint)GetOleColorFromColor(value);
+                this.ocx.ItemAxisTickColor = GetOleColorFromColor(value);
             }
         }
         
@@ -360,7 +360,7 @@ namespace AxSimpleChart4
                 {
                     throw new AxHost.InvalidActiveXStateException("UnitAxisColor", AxHost.ActiveXInvokeKind.PropertySet);
                 }
-                this.ocx.UnitAxisColor = (uint)GetOleColorFromColor(value);
+                this.ocx.UnitAxisColor = GetOleColorFromColor(value);
             }
         }
         
@@ -386,7 +386,7 @@ namespace AxSimpleChart4
                 {
                     throw new AxHost.InvalidActiveXStateException("ItemAxisColor", AxHost.ActiveXInvokeKind.PropertySet);
                 }
-                this.ocx.ItemAxisColor = (uint)GetOleColorFromColor(value);
+                this.ocx.ItemAxisColor = GetOleColorFromColor(value);
             }
         }
         
@@ -805,7 +805,7 @@ namespace AxSimpleChart4
                 {
                     throw new AxHost.InvalidActiveXStateException("LegendBorderColor", AxHost.ActiveXInvokeKind.PropertySet);
                 }
-                this.ocx.LegendBorderColor = (uint)GetOleColorFromColor(value);
+                this.ocx.LegendBorderColor = GetOleColorFromColor(value);
             }
         }
         
@@ -832,7 +832,7 @@ namespace AxSimpleChart4
                 {
                     throw new AxHost.InvalidActiveXStateException("LegendBackgroundColor", AxHost.ActiveXInvokeKind.PropertySet);
                 }
-                this.ocx.LegendBackgroundColor = (uint)GetOleColorFromColor(value);
+                this.ocx.LegendBackgroundColor = GetOleColorFromColor(value);
             }
         }
         
@@ -858,7 +858,7 @@ namespace AxSimpleChart4
                 {
                     throw new AxHost.InvalidActiveXStateException("BarOutlineColor", AxHost.ActiveXInvokeKind.PropertySet);
                 }
-                this.ocx.BarOutlineColor = (uint)GetOleColorFromColor(value);
+                this.ocx.BarOutlineColor = GetOleColorFromColor(value);
             }
         }
         
@@ -910,7 +910,7 @@ namespace AxSimpleChart4
                 {
                     throw new AxHost.InvalidActiveXStateException("ChartRectBackColor", AxHost.ActiveXInvokeKind.PropertySet);
                 }
-                this.ocx.ChartRectBackColor = (uint)GetOleColorFromColor(value);
+                this.ocx.ChartRectBackColor = GetOleColorFromColor(value);
             }
         }
         
@@ -962,7 +962,7 @@ namespace AxSimpleChart4
                 {
                     throw new AxHost.InvalidActiveXStateException("ValueTextColor", AxHost.ActiveXInvokeKind.PropertySet);
                 }
-                this.ocx.ValueTextColor = (uint)GetOleColorFromColor(value);
+                this.ocx.ValueTextColor = GetOleColorFromColor(value);
             }
         }
         
@@ -1318,7 +1318,7 @@ namespace AxSimpleChart4
                 {
                     throw new AxHost.InvalidActiveXStateException("ItemAxisGridLineColor", AxHost.ActiveXInvokeKind.PropertySet);
                 }
-                this.ocx.ItemAxisGridLineColor = (uint)GetOleColorFromColor(value);
+                this.ocx.ItemAxisGridLineColor = GetOleColorFromColor(value);
             }
         }
         

@@ -461,7 +461,7 @@ namespace AxSimpleChart4 {
                 if ((this.ocx == null)) {
                     throw new AxHost.InvalidActiveXStateException("CaptionFont", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                return ((System.Drawing.Font)(AxHost.GetFontFromIFont(this.ocx.CaptionFont)));
+                return AxHost.GetFontFromIFont(this.ocx.CaptionFont);
             }
             set {
                 if ((this.ocx == null)) {
@@ -484,7 +484,7 @@ namespace AxSimpleChart4 {
                 if ((this.ocx == null)) {
                     throw new AxHost.InvalidActiveXStateException("LegendFont", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                return ((System.Drawing.Font)(AxHost.GetFontFromIFont(this.ocx.LegendFont)));
+                return AxHost.GetFontFromIFont(this.ocx.LegendFont);
             }
             set {
                 if ((this.ocx == null)) {
@@ -507,7 +507,7 @@ namespace AxSimpleChart4 {
                 if ((this.ocx == null)) {
                     throw new AxHost.InvalidActiveXStateException("LegendTitleFont", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                return ((System.Drawing.Font)(AxHost.GetFontFromIFont(this.ocx.LegendTitleFont)));
+                return AxHost.GetFontFromIFont(this.ocx.LegendTitleFont);
             }
             set {
                 if ((this.ocx == null)) {
@@ -530,7 +530,7 @@ namespace AxSimpleChart4 {
                 if ((this.ocx == null)) {
                     throw new AxHost.InvalidActiveXStateException("PercentTextFont", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                return ((System.Drawing.Font)(AxHost.GetFontFromIFont(this.ocx.PercentTextFont)));
+                return AxHost.GetFontFromIFont(this.ocx.PercentTextFont);
             }
             set {
                 if ((this.ocx == null)) {
@@ -552,7 +552,7 @@ namespace AxSimpleChart4 {
                 if ((this.ocx == null)) {
                     throw new AxHost.InvalidActiveXStateException("BackImage", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                return ((System.Drawing.Image)(AxHost.GetPictureFromIPicture(this.ocx.BackImage)));
+                return AxHost.GetPictureFromIPicture(this.ocx.BackImage);
             }
             set {
                 if ((this.ocx == null)) {
