@@ -1726,8 +1726,6 @@ namespace AxSimpleChart4
             {
                 throw new AxHost.InvalidActiveXStateException("CtlRefresh", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            // This forwards to the control's Refresh, which is distinct from Control.Refresh on
-            // the host window.
             this.ocx.Refresh();
         }
         
