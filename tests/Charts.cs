@@ -16,6 +16,14 @@ namespace AxSimpleChart4.Tests
     /// </summary>
     internal static class Charts
     {
+        /// <summary>
+        /// The colours that the tests' data and settings use.
+        /// </summary>
+        public static readonly Color Red = Color.FromArgb(255, 0, 0);
+        public static readonly Color Green = Color.FromArgb(0, 160, 0);
+        public static readonly Color Blue = Color.FromArgb(0, 0, 255);
+        public static readonly Color Magenta = Color.FromArgb(255, 0, 255);
+
         public static Form Show(Control chart)
         {
             var form = new Form { ClientSize = new Size(420, 320) };

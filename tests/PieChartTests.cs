@@ -4,15 +4,11 @@ namespace AxSimpleChart4.Tests
     using System.Text.RegularExpressions;
     using System.Windows.Forms;
     using SimpleChart4;
+    using static Charts;
     using Xunit;
 
     public class PieChartTests
     {
-        private static readonly Color Red = Color.FromArgb(255, 0, 0);
-        private static readonly Color Green = Color.FromArgb(0, 160, 0);
-        private static readonly Color Blue = Color.FromArgb(0, 0, 255);
-        private static readonly Color Magenta = Color.FromArgb(255, 0, 255);
-
         /// <summary>
         /// Three slices of 50, 30 and 20, red, green and blue in OLE colours.
         /// </summary>
